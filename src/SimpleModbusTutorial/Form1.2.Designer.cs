@@ -201,6 +201,7 @@ namespace SimpleModbusTutorial
             RadioButton40.Text = "AC GEN2";
             ToolTip1.SetToolTip(RadioButton40, "TELVATRO3-VCES2\r\nVCS-R4\r\nTELVATRO-VCES2-EV\r\nVCS-R3-EV");
             RadioButton40.UseVisualStyleBackColor = true;
+            RadioButton40.CheckedChanged += new System.EventHandler(RadioButton40_CheckedChanged);
             // 
             // RadioButton6
             // 
@@ -212,6 +213,7 @@ namespace SimpleModbusTutorial
             RadioButton6.TabStop = true;
             RadioButton6.Text = "SAV";
             RadioButton6.UseVisualStyleBackColor = true;
+            RadioButton6.CheckedChanged += new System.EventHandler(RadioButton6_CheckedChanged);
             // 
             // RadioButton5
             // 
@@ -224,6 +226,7 @@ namespace SimpleModbusTutorial
             RadioButton5.Text = "IC";
             ToolTip1.SetToolTip(RadioButton5, "also SC\r\n");
             RadioButton5.UseVisualStyleBackColor = true;
+            RadioButton5.CheckedChanged += new System.EventHandler(RadioButton5_CheckedChanged);
             // 
             // RadioButton2
             // 
@@ -235,6 +238,7 @@ namespace SimpleModbusTutorial
             RadioButton2.TabStop = true;
             RadioButton2.Text = "HRU";
             RadioButton2.UseVisualStyleBackColor = true;
+            RadioButton2.CheckedChanged += new System.EventHandler(RadioButton2_CheckedChanged);
             // 
             // RadioButton1
             // 
@@ -247,6 +251,7 @@ namespace SimpleModbusTutorial
             RadioButton1.Text = "AC GEN1";
             ToolTip1.SetToolTip(RadioButton1, "TELVATRO-VCES2\r\nTELVATRO2-VCES2\r\nVCS-R2\r\nVCS-R3");
             RadioButton1.UseVisualStyleBackColor = true;
+            RadioButton1.CheckedChanged += new System.EventHandler(RadioButton1_CheckedChanged);
             // 
             // GroupBox2
             // 
@@ -270,6 +275,7 @@ namespace SimpleModbusTutorial
             RadioButton3.TabStop = true;
             RadioButton3.Text = "SUPERRIOR";
             RadioButton3.UseVisualStyleBackColor = true;
+            RadioButton3.CheckedChanged += new System.EventHandler(RadioButton3_CheckedChanged);
             // 
             // RadioButton4
             // 
@@ -281,10 +287,12 @@ namespace SimpleModbusTutorial
             RadioButton4.TabStop = true;
             RadioButton4.Text = "COMFORT";
             RadioButton4.UseVisualStyleBackColor = true;
+            RadioButton4.CheckedChanged += new System.EventHandler(RadioButton4_CheckedChanged);
             // 
             // Timer1
             // 
             Timer1.Enabled = true;
+            Timer1.Tick += new System.EventHandler(Timer1_Tick);
             // 
             // GroupBox3
             // 
@@ -321,6 +329,7 @@ namespace SimpleModbusTutorial
             CheckBox14.Text = "Check Actual Heat on Slaves";
             CheckBox14.UseVisualStyleBackColor = true;
             CheckBox14.Visible = false;
+            CheckBox14.CheckedChanged += new System.EventHandler(CheckBox14_CheckedChanged);
             // 
             // CheckBox13
             // 
@@ -332,6 +341,7 @@ namespace SimpleModbusTutorial
             CheckBox13.Text = "Check Actual Flow on Slaves";
             CheckBox13.UseVisualStyleBackColor = true;
             CheckBox13.Visible = false;
+            CheckBox13.CheckedChanged += new System.EventHandler(CheckBox13_CheckedChanged);
             // 
             // CheckBox12
             // 
@@ -343,6 +353,7 @@ namespace SimpleModbusTutorial
             CheckBox12.Text = "Check Door Contact";
             CheckBox12.UseVisualStyleBackColor = true;
             CheckBox12.Visible = false;
+            CheckBox12.CheckedChanged += new System.EventHandler(CheckBox12_CheckedChanged);
             // 
             // CheckBox11
             // 
@@ -353,6 +364,7 @@ namespace SimpleModbusTutorial
             CheckBox11.TabIndex = 11;
             CheckBox11.Text = "Check Actual Heat";
             CheckBox11.UseVisualStyleBackColor = true;
+            CheckBox11.CheckedChanged += new System.EventHandler(CheckBox11_CheckedChanged);
             // 
             // CheckBox10
             // 
@@ -363,6 +375,7 @@ namespace SimpleModbusTutorial
             CheckBox10.TabIndex = 10;
             CheckBox10.Text = "Check Actual Flow";
             CheckBox10.UseVisualStyleBackColor = true;
+            CheckBox10.CheckedChanged += new System.EventHandler(CheckBox10_CheckedChanged);
             // 
             // CheckBox8
             // 
@@ -373,6 +386,7 @@ namespace SimpleModbusTutorial
             CheckBox8.TabIndex = 9;
             CheckBox8.Text = "Error Checking";
             CheckBox8.UseVisualStyleBackColor = true;
+            CheckBox8.CheckedChanged += new System.EventHandler(CheckBox8_CheckedChanged);
             // 
             // GroupBox5
             // 
@@ -435,6 +449,7 @@ namespace SimpleModbusTutorial
             TrackBar4.Size = new System.Drawing.Size(211, 45);
             TrackBar4.TabIndex = 11;
             TrackBar4.TickStyle = System.Windows.Forms.TickStyle.Both;
+            TrackBar4.Scroll += new System.EventHandler(TrackBar4_Scroll);
             // 
             // Label5
             // 
@@ -454,6 +469,7 @@ namespace SimpleModbusTutorial
             TrackBar3.Size = new System.Drawing.Size(211, 45);
             TrackBar3.TabIndex = 8;
             TrackBar3.TickStyle = System.Windows.Forms.TickStyle.Both;
+            TrackBar3.Scroll += new System.EventHandler(TrackBar3_Scroll);
             // 
             // Label6
             // 
@@ -486,6 +502,7 @@ namespace SimpleModbusTutorial
             RadioButton22.TabStop = true;
             RadioButton22.Text = "TEMPERATURE";
             RadioButton22.UseVisualStyleBackColor = true;
+            RadioButton22.CheckedChanged += new System.EventHandler(RadioButton22_CheckedChanged);
             // 
             // RadioButton21
             // 
@@ -497,6 +514,7 @@ namespace SimpleModbusTutorial
             RadioButton21.TabStop = true;
             RadioButton21.Text = "TIME INTERVAL";
             RadioButton21.UseVisualStyleBackColor = true;
+            RadioButton21.CheckedChanged += new System.EventHandler(RadioButton21_CheckedChanged);
             // 
             // RadioButton20
             // 
@@ -508,6 +526,7 @@ namespace SimpleModbusTutorial
             RadioButton20.TabStop = true;
             RadioButton20.Text = "DISABLE";
             RadioButton20.UseVisualStyleBackColor = true;
+            RadioButton20.CheckedChanged += new System.EventHandler(RadioButton20_CheckedChanged);
             // 
             // Label3
             // 
@@ -539,6 +558,7 @@ namespace SimpleModbusTutorial
             TrackBar2.TabIndex = 3;
             TrackBar2.TickStyle = System.Windows.Forms.TickStyle.Both;
             TrackBar2.Visible = false;
+            TrackBar2.Scroll += new System.EventHandler(TrackBar2_Scroll);
             // 
             // Label2
             // 
@@ -567,6 +587,7 @@ namespace SimpleModbusTutorial
             TrackBar1.Size = new System.Drawing.Size(211, 45);
             TrackBar1.TabIndex = 0;
             TrackBar1.TickStyle = System.Windows.Forms.TickStyle.Both;
+            TrackBar1.Scroll += new System.EventHandler(TrackBar1_Scroll);
             // 
             // CheckBox7
             // 
@@ -578,6 +599,7 @@ namespace SimpleModbusTutorial
             CheckBox7.Text = "Use Thermostat";
             CheckBox7.UseVisualStyleBackColor = true;
             CheckBox7.Visible = false;
+            CheckBox7.CheckedChanged += new System.EventHandler(CheckBox7_CheckedChanged);
             // 
             // CheckBox6
             // 
@@ -589,6 +611,7 @@ namespace SimpleModbusTutorial
             CheckBox6.Text = "Global Door Contact";
             CheckBox6.UseVisualStyleBackColor = true;
             CheckBox6.Visible = false;
+            CheckBox6.CheckedChanged += new System.EventHandler(CheckBox6_CheckedChanged);
             // 
             // CheckBox5
             // 
@@ -599,6 +622,7 @@ namespace SimpleModbusTutorial
             CheckBox5.TabIndex = 5;
             CheckBox5.Text = "Enable Door contact";
             CheckBox5.UseVisualStyleBackColor = true;
+            CheckBox5.CheckedChanged += new System.EventHandler(CheckBox5_CheckedChanged);
             // 
             // GroupBox4
             // 
@@ -630,6 +654,7 @@ namespace SimpleModbusTutorial
             RadioButton16.TabStop = true;
             RadioButton16.Text = "10";
             RadioButton16.UseVisualStyleBackColor = true;
+            RadioButton16.CheckedChanged += new System.EventHandler(RadioButton16_CheckedChanged);
             // 
             // RadioButton15
             // 
@@ -641,6 +666,7 @@ namespace SimpleModbusTutorial
             RadioButton15.TabStop = true;
             RadioButton15.Text = "9";
             RadioButton15.UseVisualStyleBackColor = true;
+            RadioButton15.CheckedChanged += new System.EventHandler(RadioButton15_CheckedChanged);
             // 
             // RadioButton14
             // 
@@ -652,6 +678,7 @@ namespace SimpleModbusTutorial
             RadioButton14.TabStop = true;
             RadioButton14.Text = "8";
             RadioButton14.UseVisualStyleBackColor = true;
+            RadioButton14.CheckedChanged += new System.EventHandler(RadioButton14_CheckedChanged);
             // 
             // RadioButton13
             // 
@@ -663,6 +690,7 @@ namespace SimpleModbusTutorial
             RadioButton13.TabStop = true;
             RadioButton13.Text = "7";
             RadioButton13.UseVisualStyleBackColor = true;
+            RadioButton13.CheckedChanged += new System.EventHandler(RadioButton13_CheckedChanged);
             // 
             // RadioButton12
             // 
@@ -674,6 +702,7 @@ namespace SimpleModbusTutorial
             RadioButton12.TabStop = true;
             RadioButton12.Text = "6";
             RadioButton12.UseVisualStyleBackColor = true;
+            RadioButton12.CheckedChanged += new System.EventHandler(RadioButton12_CheckedChanged);
             // 
             // RadioButton11
             // 
@@ -685,6 +714,7 @@ namespace SimpleModbusTutorial
             RadioButton11.TabStop = true;
             RadioButton11.Text = "5";
             RadioButton11.UseVisualStyleBackColor = true;
+            RadioButton11.CheckedChanged += new System.EventHandler(RadioButton11_CheckedChanged);
             // 
             // RadioButton10
             // 
@@ -696,6 +726,7 @@ namespace SimpleModbusTutorial
             RadioButton10.TabStop = true;
             RadioButton10.Text = "4";
             RadioButton10.UseVisualStyleBackColor = true;
+            RadioButton10.CheckedChanged += new System.EventHandler(RadioButton10_CheckedChanged);
             // 
             // RadioButton9
             // 
@@ -707,6 +738,7 @@ namespace SimpleModbusTutorial
             RadioButton9.TabStop = true;
             RadioButton9.Text = "3";
             RadioButton9.UseVisualStyleBackColor = true;
+            RadioButton9.CheckedChanged += new System.EventHandler(RadioButton9_CheckedChanged);
             // 
             // RadioButton8
             // 
@@ -718,6 +750,7 @@ namespace SimpleModbusTutorial
             RadioButton8.TabStop = true;
             RadioButton8.Text = "2";
             RadioButton8.UseVisualStyleBackColor = true;
+            RadioButton8.CheckedChanged += new System.EventHandler(RadioButton8_CheckedChanged);
             // 
             // RadioButton7
             // 
@@ -729,6 +762,7 @@ namespace SimpleModbusTutorial
             RadioButton7.TabStop = true;
             RadioButton7.Text = "1";
             RadioButton7.UseVisualStyleBackColor = true;
+            RadioButton7.CheckedChanged += new System.EventHandler(RadioButton7_CheckedChanged);
             // 
             // CheckBox4
             // 
@@ -739,6 +773,7 @@ namespace SimpleModbusTutorial
             CheckBox4.TabIndex = 3;
             CheckBox4.Text = "Use Slave Units";
             CheckBox4.UseVisualStyleBackColor = true;
+            CheckBox4.CheckedChanged += new System.EventHandler(CheckBox4_CheckedChanged);
             // 
             // CheckBox3
             // 
@@ -750,6 +785,7 @@ namespace SimpleModbusTutorial
             CheckBox3.Text = "Manualy Changing Heat";
             CheckBox3.UseVisualStyleBackColor = true;
             CheckBox3.Visible = false;
+            CheckBox3.CheckedChanged += new System.EventHandler(CheckBox3_CheckedChanged);
             // 
             // CheckBox2
             // 
@@ -760,6 +796,7 @@ namespace SimpleModbusTutorial
             CheckBox2.TabIndex = 1;
             CheckBox2.Text = "Manualy Changing Flow";
             CheckBox2.UseVisualStyleBackColor = true;
+            CheckBox2.CheckedChanged += new System.EventHandler(CheckBox2_CheckedChanged);
             // 
             // CheckBox1
             // 
@@ -770,6 +807,7 @@ namespace SimpleModbusTutorial
             CheckBox1.TabIndex = 0;
             CheckBox1.Text = "ON/OFF Controll";
             CheckBox1.UseVisualStyleBackColor = true;
+            CheckBox1.CheckedChanged += new System.EventHandler(CheckBox1_CheckedChanged);
             // 
             // GroupBox6
             // 
@@ -794,6 +832,7 @@ namespace SimpleModbusTutorial
             RadioButton19.TabStop = true;
             RadioButton19.Text = "WATER";
             RadioButton19.UseVisualStyleBackColor = true;
+            RadioButton19.CheckedChanged += new System.EventHandler(RadioButton19_CheckedChanged);
             // 
             // RadioButton17
             // 
@@ -805,6 +844,7 @@ namespace SimpleModbusTutorial
             RadioButton17.TabStop = true;
             RadioButton17.Text = "ELE";
             RadioButton17.UseVisualStyleBackColor = true;
+            RadioButton17.CheckedChanged += new System.EventHandler(RadioButton17_CheckedChanged);
             // 
             // RadioButton18
             // 
@@ -816,6 +856,7 @@ namespace SimpleModbusTutorial
             RadioButton18.TabStop = true;
             RadioButton18.Text = "NONE";
             RadioButton18.UseVisualStyleBackColor = true;
+            RadioButton18.CheckedChanged += new System.EventHandler(RadioButton18_CheckedChanged);
             // 
             // Button1
             // 
@@ -825,6 +866,7 @@ namespace SimpleModbusTutorial
             Button1.TabIndex = 4;
             Button1.Text = "Generate";
             Button1.UseVisualStyleBackColor = true;
+            Button1.Click += new System.EventHandler(Button1_Click);
             // 
             // Button2
             // 
@@ -835,6 +877,7 @@ namespace SimpleModbusTutorial
             Button2.TabIndex = 5;
             Button2.Text = "Export";
             Button2.UseVisualStyleBackColor = true;
+            Button2.Click += new System.EventHandler(Button2_Click);
             // 
             // TextBox1
             // 
@@ -854,6 +897,7 @@ namespace SimpleModbusTutorial
             CheckBox9.TabIndex = 7;
             CheckBox9.Text = "PLC Addresses (Base 1)";
             CheckBox9.UseVisualStyleBackColor = true;
+            CheckBox9.CheckedChanged += new System.EventHandler(CheckBox9_CheckedChanged);
             // 
             // Button3
             // 
@@ -864,6 +908,7 @@ namespace SimpleModbusTutorial
             Button3.TabIndex = 8;
             Button3.Text = "Restart";
             Button3.UseVisualStyleBackColor = true;
+            Button3.Click += new System.EventHandler(Button3_Click);
             // 
             // GroupBox9
             // 
@@ -886,6 +931,7 @@ namespace SimpleModbusTutorial
             RadioButton23.TabStop = true;
             RadioButton23.Text = "EC";
             RadioButton23.UseVisualStyleBackColor = true;
+            RadioButton23.CheckedChanged += new System.EventHandler(RadioButton23_CheckedChanged);
             // 
             // RadioButton24
             // 
@@ -897,6 +943,7 @@ namespace SimpleModbusTutorial
             RadioButton24.TabStop = true;
             RadioButton24.Text = "AC";
             RadioButton24.UseVisualStyleBackColor = true;
+            RadioButton24.CheckedChanged += new System.EventHandler(RadioButton24_CheckedChanged);
             // 
             // GroupBox10
             // 
@@ -934,6 +981,7 @@ namespace SimpleModbusTutorial
             CheckBox27.TabIndex = 15;
             CheckBox27.Text = "Error Checking";
             CheckBox27.UseVisualStyleBackColor = true;
+            CheckBox27.CheckedChanged += new System.EventHandler(CheckBox27_CheckedChanged);
             // 
             // GroupBox19
             // 
@@ -966,6 +1014,7 @@ namespace SimpleModbusTutorial
             TrackBar11.Size = new System.Drawing.Size(157, 45);
             TrackBar11.TabIndex = 8;
             TrackBar11.TickStyle = System.Windows.Forms.TickStyle.Both;
+            TrackBar11.Scroll += new System.EventHandler(TrackBar11_Scroll);
             // 
             // Label22
             // 
@@ -986,6 +1035,7 @@ namespace SimpleModbusTutorial
             CheckBox26.Text = "Door closed fan OFF";
             CheckBox26.UseVisualStyleBackColor = true;
             CheckBox26.Visible = false;
+            CheckBox26.CheckedChanged += new System.EventHandler(CheckBox26_CheckedChanged);
             // 
             // GroupBox14
             // 
@@ -1041,6 +1091,7 @@ namespace SimpleModbusTutorial
             ComboBox2.Name = "ComboBox2";
             ComboBox2.Size = new System.Drawing.Size(121, 21);
             ComboBox2.TabIndex = 18;
+            ComboBox2.SelectedIndexChanged += new System.EventHandler(ComboBox2_SelectedIndexChanged);
             // 
             // Label17
             // 
@@ -1071,6 +1122,7 @@ namespace SimpleModbusTutorial
             TrackBar9.TabIndex = 11;
             TrackBar9.TickStyle = System.Windows.Forms.TickStyle.Both;
             TrackBar9.Value = 15;
+            TrackBar9.Scroll += new System.EventHandler(TrackBar9_Scroll);
             // 
             // GroupBox15
             // 
@@ -1115,6 +1167,7 @@ namespace SimpleModbusTutorial
             TrackBar5.Size = new System.Drawing.Size(211, 45);
             TrackBar5.TabIndex = 11;
             TrackBar5.TickStyle = System.Windows.Forms.TickStyle.Both;
+            TrackBar5.Scroll += new System.EventHandler(TrackBar5_Scroll);
             // 
             // Label11
             // 
@@ -1134,6 +1187,7 @@ namespace SimpleModbusTutorial
             TrackBar6.Size = new System.Drawing.Size(211, 45);
             TrackBar6.TabIndex = 8;
             TrackBar6.TickStyle = System.Windows.Forms.TickStyle.Both;
+            TrackBar6.Scroll += new System.EventHandler(TrackBar6_Scroll);
             // 
             // Label12
             // 
@@ -1166,6 +1220,7 @@ namespace SimpleModbusTutorial
             RadioButton37.TabStop = true;
             RadioButton37.Text = "TEMPERATURE";
             RadioButton37.UseVisualStyleBackColor = true;
+            RadioButton37.CheckedChanged += new System.EventHandler(RadioButton37_CheckedChanged);
             // 
             // RadioButton38
             // 
@@ -1177,6 +1232,7 @@ namespace SimpleModbusTutorial
             RadioButton38.TabStop = true;
             RadioButton38.Text = "TIME INTERVAL";
             RadioButton38.UseVisualStyleBackColor = true;
+            RadioButton38.CheckedChanged += new System.EventHandler(RadioButton38_CheckedChanged);
             // 
             // RadioButton39
             // 
@@ -1188,6 +1244,7 @@ namespace SimpleModbusTutorial
             RadioButton39.TabStop = true;
             RadioButton39.Text = "DISABLE";
             RadioButton39.UseVisualStyleBackColor = true;
+            RadioButton39.CheckedChanged += new System.EventHandler(RadioButton39_CheckedChanged);
             // 
             // Label13
             // 
@@ -1219,6 +1276,7 @@ namespace SimpleModbusTutorial
             TrackBar7.TabIndex = 3;
             TrackBar7.TickStyle = System.Windows.Forms.TickStyle.Both;
             TrackBar7.Visible = false;
+            TrackBar7.Scroll += new System.EventHandler(TrackBar7_Scroll);
             // 
             // Label15
             // 
@@ -1247,6 +1305,7 @@ namespace SimpleModbusTutorial
             TrackBar8.Size = new System.Drawing.Size(211, 45);
             TrackBar8.TabIndex = 0;
             TrackBar8.TickStyle = System.Windows.Forms.TickStyle.Both;
+            TrackBar8.Scroll += new System.EventHandler(TrackBar8_Scroll);
             // 
             // CheckBox23
             // 
@@ -1258,6 +1317,7 @@ namespace SimpleModbusTutorial
             CheckBox23.Text = "Check Door Contact";
             CheckBox23.UseVisualStyleBackColor = true;
             CheckBox23.Visible = false;
+            CheckBox23.CheckedChanged += new System.EventHandler(CheckBox23_CheckedChanged);
             // 
             // CheckBox24
             // 
@@ -1269,6 +1329,7 @@ namespace SimpleModbusTutorial
             CheckBox24.Text = "Global Door Contact";
             CheckBox24.UseVisualStyleBackColor = true;
             CheckBox24.Visible = false;
+            CheckBox24.CheckedChanged += new System.EventHandler(CheckBox24_CheckedChanged);
             // 
             // CheckBox25
             // 
@@ -1279,6 +1340,7 @@ namespace SimpleModbusTutorial
             CheckBox25.TabIndex = 18;
             CheckBox25.Text = "Enable Door contact";
             CheckBox25.UseVisualStyleBackColor = true;
+            CheckBox25.CheckedChanged += new System.EventHandler(CheckBox25_CheckedChanged);
             // 
             // GroupBox13
             // 
@@ -1301,6 +1363,7 @@ namespace SimpleModbusTutorial
             ComboBox1.Name = "ComboBox1";
             ComboBox1.Size = new System.Drawing.Size(121, 21);
             ComboBox1.TabIndex = 18;
+            ComboBox1.SelectedIndexChanged += new System.EventHandler(ComboBox1_SelectedIndexChanged);
             // 
             // CheckBox20
             // 
@@ -1312,6 +1375,7 @@ namespace SimpleModbusTutorial
             CheckBox20.Text = "Check Actual Heat on Slaves";
             CheckBox20.UseVisualStyleBackColor = true;
             CheckBox20.Visible = false;
+            CheckBox20.CheckedChanged += new System.EventHandler(CheckBox20_CheckedChanged);
             // 
             // CheckBox21
             // 
@@ -1322,6 +1386,7 @@ namespace SimpleModbusTutorial
             CheckBox21.TabIndex = 16;
             CheckBox21.Text = "Check Actual Heat";
             CheckBox21.UseVisualStyleBackColor = true;
+            CheckBox21.CheckedChanged += new System.EventHandler(CheckBox21_CheckedChanged);
             // 
             // GroupBox12
             // 
@@ -1344,6 +1409,7 @@ namespace SimpleModbusTutorial
             RadioButton36.TabStop = true;
             RadioButton36.Text = "Automat";
             RadioButton36.UseVisualStyleBackColor = true;
+            RadioButton36.CheckedChanged += new System.EventHandler(RadioButton36_CheckedChanged);
             // 
             // RadioButton35
             // 
@@ -1355,6 +1421,7 @@ namespace SimpleModbusTutorial
             RadioButton35.TabStop = true;
             RadioButton35.Text = "Manual";
             RadioButton35.UseVisualStyleBackColor = true;
+            RadioButton35.CheckedChanged += new System.EventHandler(RadioButton35_CheckedChanged);
             // 
             // CheckBox22
             // 
@@ -1366,6 +1433,7 @@ namespace SimpleModbusTutorial
             CheckBox22.Text = "Manualy Changing Heat";
             CheckBox22.UseVisualStyleBackColor = true;
             CheckBox22.Visible = false;
+            CheckBox22.CheckedChanged += new System.EventHandler(CheckBox22_CheckedChanged);
             // 
             // CheckBox18
             // 
@@ -1377,6 +1445,7 @@ namespace SimpleModbusTutorial
             CheckBox18.Text = "Check Actual Flow on Slaves";
             CheckBox18.UseVisualStyleBackColor = true;
             CheckBox18.Visible = false;
+            CheckBox18.CheckedChanged += new System.EventHandler(CheckBox18_CheckedChanged);
             // 
             // CheckBox19
             // 
@@ -1387,6 +1456,7 @@ namespace SimpleModbusTutorial
             CheckBox19.TabIndex = 14;
             CheckBox19.Text = "Check Actual Flow";
             CheckBox19.UseVisualStyleBackColor = true;
+            CheckBox19.CheckedChanged += new System.EventHandler(CheckBox19_CheckedChanged);
             // 
             // CheckBox17
             // 
@@ -1397,6 +1467,7 @@ namespace SimpleModbusTutorial
             CheckBox17.TabIndex = 8;
             CheckBox17.Text = "Manual Changing Flow";
             CheckBox17.UseVisualStyleBackColor = true;
+            CheckBox17.CheckedChanged += new System.EventHandler(CheckBox17_CheckedChanged);
             // 
             // GroupBox11
             // 
@@ -1428,6 +1499,7 @@ namespace SimpleModbusTutorial
             RadioButton25.TabStop = true;
             RadioButton25.Text = "10";
             RadioButton25.UseVisualStyleBackColor = true;
+            RadioButton25.CheckedChanged += new System.EventHandler(RadioButton25_CheckedChanged);
             // 
             // RadioButton26
             // 
@@ -1439,6 +1511,7 @@ namespace SimpleModbusTutorial
             RadioButton26.TabStop = true;
             RadioButton26.Text = "9";
             RadioButton26.UseVisualStyleBackColor = true;
+            RadioButton26.CheckedChanged += new System.EventHandler(RadioButton26_CheckedChanged);
             // 
             // RadioButton27
             // 
@@ -1450,6 +1523,7 @@ namespace SimpleModbusTutorial
             RadioButton27.TabStop = true;
             RadioButton27.Text = "8";
             RadioButton27.UseVisualStyleBackColor = true;
+            RadioButton27.CheckedChanged += new System.EventHandler(RadioButton27_CheckedChanged);
             // 
             // RadioButton28
             // 
@@ -1461,6 +1535,7 @@ namespace SimpleModbusTutorial
             RadioButton28.TabStop = true;
             RadioButton28.Text = "7";
             RadioButton28.UseVisualStyleBackColor = true;
+            RadioButton28.CheckedChanged += new System.EventHandler(RadioButton28_CheckedChanged);
             // 
             // RadioButton29
             // 
@@ -1472,6 +1547,7 @@ namespace SimpleModbusTutorial
             RadioButton29.TabStop = true;
             RadioButton29.Text = "6";
             RadioButton29.UseVisualStyleBackColor = true;
+            RadioButton29.CheckedChanged += new System.EventHandler(RadioButton29_CheckedChanged);
             // 
             // RadioButton30
             // 
@@ -1483,6 +1559,7 @@ namespace SimpleModbusTutorial
             RadioButton30.TabStop = true;
             RadioButton30.Text = "5";
             RadioButton30.UseVisualStyleBackColor = true;
+            RadioButton30.CheckedChanged += new System.EventHandler(RadioButton30_CheckedChanged);
             // 
             // RadioButton31
             // 
@@ -1494,6 +1571,7 @@ namespace SimpleModbusTutorial
             RadioButton31.TabStop = true;
             RadioButton31.Text = "4";
             RadioButton31.UseVisualStyleBackColor = true;
+            RadioButton31.CheckedChanged += new System.EventHandler(RadioButton31_CheckedChanged);
             // 
             // RadioButton32
             // 
@@ -1505,6 +1583,7 @@ namespace SimpleModbusTutorial
             RadioButton32.TabStop = true;
             RadioButton32.Text = "3";
             RadioButton32.UseVisualStyleBackColor = true;
+            RadioButton32.CheckedChanged += new System.EventHandler(RadioButton32_CheckedChanged);
             // 
             // RadioButton33
             // 
@@ -1516,6 +1595,7 @@ namespace SimpleModbusTutorial
             RadioButton33.TabStop = true;
             RadioButton33.Text = "2";
             RadioButton33.UseVisualStyleBackColor = true;
+            RadioButton33.CheckedChanged += new System.EventHandler(RadioButton33_CheckedChanged);
             // 
             // RadioButton34
             // 
@@ -1527,6 +1607,7 @@ namespace SimpleModbusTutorial
             RadioButton34.TabStop = true;
             RadioButton34.Text = "1";
             RadioButton34.UseVisualStyleBackColor = true;
+            RadioButton34.CheckedChanged += new System.EventHandler(RadioButton34_CheckedChanged);
             // 
             // CheckBox15
             // 
@@ -1537,6 +1618,7 @@ namespace SimpleModbusTutorial
             CheckBox15.TabIndex = 6;
             CheckBox15.Text = "Use Slave Units";
             CheckBox15.UseVisualStyleBackColor = true;
+            CheckBox15.CheckedChanged += new System.EventHandler(CheckBox15_CheckedChanged);
             // 
             // CheckBox16
             // 
@@ -1547,6 +1629,7 @@ namespace SimpleModbusTutorial
             CheckBox16.TabIndex = 5;
             CheckBox16.Text = "ON/OFF Controll";
             CheckBox16.UseVisualStyleBackColor = true;
+            CheckBox16.CheckedChanged += new System.EventHandler(CheckBox16_CheckedChanged);
             // 
             // Button4
             // 
@@ -1557,6 +1640,7 @@ namespace SimpleModbusTutorial
             Button4.Size = new System.Drawing.Size(35, 35);
             Button4.TabIndex = 10;
             Button4.UseVisualStyleBackColor = true;
+            Button4.Click += new System.EventHandler(Button4_Click);
             // 
             // GroupBox20
             // 
@@ -1607,6 +1691,7 @@ namespace SimpleModbusTutorial
             Button5.TabIndex = 13;
             Button5.Text = "Connection Tutorial";
             Button5.UseVisualStyleBackColor = true;
+            Button5.Click += new System.EventHandler(Button5_Click);
             // 
             // GroupBox21
             // 
@@ -1630,6 +1715,7 @@ namespace SimpleModbusTutorial
             RadioButton42.TabStop = true;
             RadioButton42.Text = "RELAY";
             RadioButton42.UseVisualStyleBackColor = true;
+            RadioButton42.CheckedChanged += new System.EventHandler(RadioButton42_CheckedChanged);
             // 
             // RadioButton44
             // 
@@ -1641,6 +1727,7 @@ namespace SimpleModbusTutorial
             RadioButton44.TabStop = true;
             RadioButton44.Text = "ANALOG";
             RadioButton44.UseVisualStyleBackColor = true;
+            RadioButton44.CheckedChanged += new System.EventHandler(RadioButton44_CheckedChanged);
             // 
             // Form1
             // 
@@ -1723,5 +1810,140 @@ namespace SimpleModbusTutorial
             ResumeLayout(false);
             PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components;
+        internal System.Windows.Forms.GroupBox GroupBox1;
+        internal System.Windows.Forms.RadioButton RadioButton40;
+        internal System.Windows.Forms.RadioButton RadioButton6;
+        internal System.Windows.Forms.RadioButton RadioButton5;
+        internal System.Windows.Forms.RadioButton RadioButton2;
+        internal System.Windows.Forms.RadioButton RadioButton1;
+        internal System.Windows.Forms.GroupBox GroupBox2;
+        internal System.Windows.Forms.RadioButton RadioButton3;
+        internal System.Windows.Forms.RadioButton RadioButton4;
+        internal System.Windows.Forms.Timer Timer1;
+        internal System.Windows.Forms.GroupBox GroupBox3;
+        internal System.Windows.Forms.CheckBox CheckBox14;
+        internal System.Windows.Forms.CheckBox CheckBox13;
+        internal System.Windows.Forms.CheckBox CheckBox12;
+        internal System.Windows.Forms.CheckBox CheckBox11;
+        internal System.Windows.Forms.CheckBox CheckBox10;
+        internal System.Windows.Forms.CheckBox CheckBox8;
+        internal System.Windows.Forms.GroupBox GroupBox5;
+        internal System.Windows.Forms.GroupBox GroupBox8;
+        internal System.Windows.Forms.Label Label7;
+        internal System.Windows.Forms.Label Label8;
+        internal System.Windows.Forms.TrackBar TrackBar4;
+        internal System.Windows.Forms.Label Label5;
+        internal System.Windows.Forms.TrackBar TrackBar3;
+        internal System.Windows.Forms.Label Label6;
+        internal System.Windows.Forms.GroupBox GroupBox7;
+        internal System.Windows.Forms.RadioButton RadioButton22;
+        internal System.Windows.Forms.RadioButton RadioButton21;
+        internal System.Windows.Forms.RadioButton RadioButton20;
+        internal System.Windows.Forms.Label Label3;
+        internal System.Windows.Forms.Label Label4;
+        internal System.Windows.Forms.TrackBar TrackBar2;
+        internal System.Windows.Forms.Label Label2;
+        internal System.Windows.Forms.Label Label1;
+        internal System.Windows.Forms.TrackBar TrackBar1;
+        internal System.Windows.Forms.CheckBox CheckBox7;
+        internal System.Windows.Forms.CheckBox CheckBox6;
+        internal System.Windows.Forms.CheckBox CheckBox5;
+        internal System.Windows.Forms.GroupBox GroupBox4;
+        internal System.Windows.Forms.RadioButton RadioButton16;
+        internal System.Windows.Forms.RadioButton RadioButton15;
+        internal System.Windows.Forms.RadioButton RadioButton14;
+        internal System.Windows.Forms.RadioButton RadioButton13;
+        internal System.Windows.Forms.RadioButton RadioButton12;
+        internal System.Windows.Forms.RadioButton RadioButton11;
+        internal System.Windows.Forms.RadioButton RadioButton10;
+        internal System.Windows.Forms.RadioButton RadioButton9;
+        internal System.Windows.Forms.RadioButton RadioButton8;
+        internal System.Windows.Forms.RadioButton RadioButton7;
+        internal System.Windows.Forms.CheckBox CheckBox4;
+        internal System.Windows.Forms.CheckBox CheckBox3;
+        internal System.Windows.Forms.CheckBox CheckBox2;
+        internal System.Windows.Forms.CheckBox CheckBox1;
+        internal System.Windows.Forms.GroupBox GroupBox6;
+        internal System.Windows.Forms.RadioButton RadioButton19;
+        internal System.Windows.Forms.RadioButton RadioButton17;
+        internal System.Windows.Forms.RadioButton RadioButton18;
+        internal System.Windows.Forms.Button Button1;
+        internal System.Windows.Forms.Button Button2;
+        internal System.Windows.Forms.TextBox TextBox1;
+        internal System.Windows.Forms.CheckBox CheckBox9;
+        internal System.Windows.Forms.Button Button3;
+        internal System.Windows.Forms.GroupBox GroupBox9;
+        internal System.Windows.Forms.RadioButton RadioButton23;
+        internal System.Windows.Forms.RadioButton RadioButton24;
+        internal System.Windows.Forms.GroupBox GroupBox10;
+        internal System.Windows.Forms.CheckBox CheckBox27;
+        internal System.Windows.Forms.GroupBox GroupBox19;
+        internal System.Windows.Forms.Label Label21;
+        internal System.Windows.Forms.TrackBar TrackBar11;
+        internal System.Windows.Forms.Label Label22;
+        internal System.Windows.Forms.CheckBox CheckBox26;
+        internal System.Windows.Forms.GroupBox GroupBox14;
+        internal System.Windows.Forms.GroupBox GroupBox17;
+        internal System.Windows.Forms.GroupBox GroupBox18;
+        internal System.Windows.Forms.ComboBox ComboBox2;
+        internal System.Windows.Forms.Label Label17;
+        internal System.Windows.Forms.Label Label18;
+        internal System.Windows.Forms.TrackBar TrackBar9;
+        internal System.Windows.Forms.GroupBox GroupBox15;
+        internal System.Windows.Forms.Label Label9;
+        internal System.Windows.Forms.Label Label10;
+        internal System.Windows.Forms.TrackBar TrackBar5;
+        internal System.Windows.Forms.Label Label11;
+        internal System.Windows.Forms.TrackBar TrackBar6;
+        internal System.Windows.Forms.Label Label12;
+        internal System.Windows.Forms.GroupBox GroupBox16;
+        internal System.Windows.Forms.RadioButton RadioButton37;
+        internal System.Windows.Forms.RadioButton RadioButton38;
+        internal System.Windows.Forms.RadioButton RadioButton39;
+        internal System.Windows.Forms.Label Label13;
+        internal System.Windows.Forms.Label Label14;
+        internal System.Windows.Forms.TrackBar TrackBar7;
+        internal System.Windows.Forms.Label Label15;
+        internal System.Windows.Forms.Label Label16;
+        internal System.Windows.Forms.TrackBar TrackBar8;
+        internal System.Windows.Forms.CheckBox CheckBox23;
+        internal System.Windows.Forms.CheckBox CheckBox24;
+        internal System.Windows.Forms.CheckBox CheckBox25;
+        internal System.Windows.Forms.GroupBox GroupBox13;
+        internal System.Windows.Forms.ComboBox ComboBox1;
+        internal System.Windows.Forms.CheckBox CheckBox20;
+        internal System.Windows.Forms.CheckBox CheckBox21;
+        internal System.Windows.Forms.GroupBox GroupBox12;
+        internal System.Windows.Forms.RadioButton RadioButton36;
+        internal System.Windows.Forms.RadioButton RadioButton35;
+        internal System.Windows.Forms.CheckBox CheckBox22;
+        internal System.Windows.Forms.CheckBox CheckBox18;
+        internal System.Windows.Forms.CheckBox CheckBox19;
+        internal System.Windows.Forms.CheckBox CheckBox17;
+        internal System.Windows.Forms.GroupBox GroupBox11;
+        internal System.Windows.Forms.RadioButton RadioButton25;
+        internal System.Windows.Forms.RadioButton RadioButton26;
+        internal System.Windows.Forms.RadioButton RadioButton27;
+        internal System.Windows.Forms.RadioButton RadioButton28;
+        internal System.Windows.Forms.RadioButton RadioButton29;
+        internal System.Windows.Forms.RadioButton RadioButton30;
+        internal System.Windows.Forms.RadioButton RadioButton31;
+        internal System.Windows.Forms.RadioButton RadioButton32;
+        internal System.Windows.Forms.RadioButton RadioButton33;
+        internal System.Windows.Forms.RadioButton RadioButton34;
+        internal System.Windows.Forms.CheckBox CheckBox15;
+        internal System.Windows.Forms.CheckBox CheckBox16;
+        internal System.Windows.Forms.ToolTip ToolTip1;
+        internal System.Windows.Forms.Button Button4;
+        internal System.Windows.Forms.GroupBox GroupBox20;
+        internal System.Windows.Forms.PictureBox PictureBox1;
+        internal System.Windows.Forms.RadioButton RadioButton41;
+        internal System.Windows.Forms.PictureBox PictureBox2;
+        internal System.Windows.Forms.Button Button5;
+        internal System.Windows.Forms.GroupBox GroupBox21;
+        internal System.Windows.Forms.RadioButton RadioButton42;
+        internal System.Windows.Forms.RadioButton RadioButton44;
     }
 }

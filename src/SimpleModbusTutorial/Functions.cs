@@ -153,7 +153,7 @@ namespace SimpleModbusTutorial
 				s = s + (20067 - Globals.plc_base_1).ToString() + " - set to " + (Globals.open_door_fan * 10).ToString() + " for open door flow" + Environment.NewLine;
 				if (Globals.heater_type != Globals.t_heater_type.NONE)
 					s = s + (20068 - Globals.plc_base_1).ToString() + " - set to " + Globals.open_door_heat.ToString() + " for open door heat" + Environment.NewLine;
-				// The enum ordinal is printed, so DISABLE through TEMPERATURE give 0 to 3.
+				// The enum ordinal is printed, so DISABLE through TEMPERATURE give 0 to 2.
 				s = s + (20070 - Globals.plc_base_1).ToString() + " - set to " + Convert.ToInt32(Globals.door_overrun).ToString() + " for overrun mode" + Environment.NewLine;
 				// The min and max speed times apply only to TIME_INTERVAL. TEMPERATURE gets 20074
 				// instead.
@@ -284,8 +284,8 @@ namespace SimpleModbusTutorial
 			if (Globals.heat_mode == Globals.t_heat_mode.MANUAL)
 			{
 				s = s + (25033 - Globals.plc_base_1).ToString() + " - set to 0 for manual heat controll" + Environment.NewLine;
-				// The two sensor enums number same-named sensors differently, e.g. OUTLET is 1
-				// here and 2 in t_automat_temp.
+				// Both sensor enums follow the numbers of t_overrun_sensor, e.g. THERMOSTAT is 3
+				// here and NONE shares 0 with OUTLET.
 				s = s + (25009 - Globals.plc_base_1).ToString() + " - set to " + Convert.ToInt32(Globals.manual_temp).ToString() + " for selected " + Globals.manual_temp.ToString() + " sensor" + Environment.NewLine;
 			}
 			else if (Globals.heat_mode == Globals.t_heat_mode.AUTOMAT)

@@ -4,7 +4,7 @@ namespace SimpleModbusTutorial
     /// Process-wide mutable settings with no locking or validation; every reader sees the last
     /// value written.
     /// </summary>
-    internal static class Globals
+    internal static partial class Globals
     {
         public enum t_heater_type
         {
