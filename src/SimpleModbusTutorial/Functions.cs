@@ -45,6 +45,7 @@ namespace SimpleModbusTutorial
 			Globals.overrun_min_speed = 0;
 			Globals.overrun_max_speed = 0;
 			Globals.plc_base_1 = 0;
+			My.MyProject.Forms.Form1.CheckBox9.Checked = true;
 			Globals.full_text = "";
 			Globals.check_actual_flow = false;
 			Globals.check_actual_heat = false;
