@@ -48,8 +48,11 @@ namespace SimpleModbusTutorial.Tests
                 "20072 - set to 60 for max speed time"), list);
             Assert.DoesNotContain("20074", list);
 
+            F.RadioButton19.Checked = true;
             F.CheckBox5.Checked = true;
+            Pump();
             F.RadioButton22.Checked = true;
+            F.RadioButton18.Checked = true;
             list = Generate();
             Assert.Contains(Lines(
                 "20065 - set to 1 for door contact usage",
@@ -62,8 +65,11 @@ namespace SimpleModbusTutorial.Tests
         [Fact]
         public void Each_slave_gets_a_block_of_ten_input_registers()
         {
+            F.RadioButton17.Checked = true;
             F.CheckBox4.Checked = true;
             F.RadioButton9.Checked = true;
+            F.CheckBox10.Checked = true;
+            F.CheckBox11.Checked = true;
             F.CheckBox13.Checked = true;
             F.CheckBox14.Checked = true;
             string list = Generate();
@@ -76,9 +82,12 @@ namespace SimpleModbusTutorial.Tests
             Assert.DoesNotContain("Slave 4", list);
 
             F.RadioButton3.Checked = true;
+            F.RadioButton17.Checked = true;
             F.CheckBox15.Checked = true;
             Pump();
             F.RadioButton33.Checked = true;
+            F.CheckBox19.Checked = true;
+            F.CheckBox21.Checked = true;
             F.CheckBox18.Checked = true;
             F.CheckBox20.Checked = true;
             F.CheckBox25.Checked = true;
