@@ -1,3 +1,4 @@
+using System.Linq;
 using Microsoft.VisualBasic;
 
 namespace SimpleModbusTutorial
@@ -463,6 +464,8 @@ namespace SimpleModbusTutorial
                 GroupBox4.Visible = false;
                 RadioButton7.Checked = true;
             }
+            Globals.number_of_slaves_units = CheckBox4.Checked ? GroupBox4.Controls.OfType<System.Windows.Forms.RadioButton>()
+                .Where(r => r.Checked).Select(r => int.Parse(r.Text)).FirstOrDefault() : 0;
 
             if (CheckBox4.Checked & CheckBox5.Checked) CheckBox6.Visible = true;
             else CheckBox6.Visible = false;
@@ -532,6 +535,8 @@ namespace SimpleModbusTutorial
                 GroupBox11.Visible = false;
                 RadioButton34.Checked = true;
             }
+            Globals.number_of_slaves_units = CheckBox15.Checked ? GroupBox11.Controls.OfType<System.Windows.Forms.RadioButton>()
+                .Where(r => r.Checked).Select(r => int.Parse(r.Text)).FirstOrDefault() : 0;
 
             if (CheckBox15.Checked & Globals.check_actual_flow) CheckBox18.Visible = true;
             else CheckBox18.Visible = false;

@@ -65,6 +65,11 @@ namespace SimpleModbusTutorial.Tests
         [Fact]
         public void Each_slave_gets_a_block_of_ten_input_registers()
         {
+            F.CheckBox4.Checked = true;
+            string list = Generate();
+            Assert.Contains("25042 - set to 1 for slave units", list);
+            Assert.Contains("14000 - bit 4 - Door contact state on Slave 1", list);
+
             F.RadioButton17.Checked = true;
             F.CheckBox4.Checked = true;
             F.RadioButton9.Checked = true;
@@ -72,7 +77,7 @@ namespace SimpleModbusTutorial.Tests
             F.CheckBox11.Checked = true;
             F.CheckBox13.Checked = true;
             F.CheckBox14.Checked = true;
-            string list = Generate();
+            list = Generate();
             Assert.Contains("25042 - set to 3 for slave units", list);
             Assert.Contains(Lines(
                 "14010 - bit 4 - Door contact state on Slave 2",
@@ -97,6 +102,13 @@ namespace SimpleModbusTutorial.Tests
             Assert.Contains(Lines("14012 - Actual flow on Slave 2", "14017 - Actual heat on Slave 2"), list);
             Assert.DoesNotContain("Door contact state on Slave", list);
             Assert.DoesNotContain("Slave 3", list);
+
+            F.RadioButton3.Checked = true;
+            F.CheckBox15.Checked = true;
+            Pump();
+            F.RadioButton32.Checked = true;
+            F.CheckBox15.Checked = false;
+            Assert.DoesNotContain("25042", Generate());
         }
 
         [Fact]
