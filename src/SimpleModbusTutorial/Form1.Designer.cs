@@ -281,7 +281,8 @@ namespace SimpleModbusTutorial
 
             if (Globals.heat_mode == Globals.t_heat_mode.MANUAL) TrackBar7.Value = 0;
             else if (Globals.heat_mode == Globals.t_heat_mode.AUTOMAT) TrackBar7.Value = 15;
-            Label13.Text = TrackBar7.Value.ToString() + "%";
+            Label13.Text = TrackBar7.Value.ToString() + (Globals.heat_mode == Globals.t_heat_mode.AUTOMAT ? "°C" : "%");
+            if (GroupBox10.Visible) Globals.open_door_heat = TrackBar7.Value;
         }
         private void RadioButton19_CheckedChanged(object sender, System.EventArgs e)
         {
@@ -292,7 +293,8 @@ namespace SimpleModbusTutorial
 
             if (Globals.heat_mode == Globals.t_heat_mode.MANUAL) TrackBar7.Value = 0;
             else if (Globals.heat_mode == Globals.t_heat_mode.AUTOMAT) TrackBar7.Value = 15;
-            Label13.Text = TrackBar7.Value.ToString() + "%";
+            Label13.Text = TrackBar7.Value.ToString() + (Globals.heat_mode == Globals.t_heat_mode.AUTOMAT ? "°C" : "%");
+            if (GroupBox10.Visible) Globals.open_door_heat = TrackBar7.Value;
         }
         private void TrackBar2_Scroll(object sender, System.EventArgs e)
         {
@@ -436,6 +438,8 @@ namespace SimpleModbusTutorial
 
         private void Button3_Click(object sender, System.EventArgs e)
         {
+            components.Dispose();
+            foreach (var control in Controls.Cast<System.Windows.Forms.Control>().ToArray()) control.Dispose();
             this.Controls.Clear();
             InitializeComponent();
             Form1_Load(e, e);
@@ -976,6 +980,7 @@ namespace SimpleModbusTutorial
                 TrackBar7.Value = 15;
                 Label13.Text = TrackBar7.Value.ToString() + "°C";
             }
+            Globals.open_door_heat = TrackBar7.Value;
         }
 
         private void RadioButton39_CheckedChanged(object sender, System.EventArgs e)

@@ -97,6 +97,7 @@ namespace SimpleModbusTutorial
             }
             // 15 lies within both the 30 and 45 maximums, so every branch can set it.
             TrackBar9.Value = 15;
+            Globals.overrun_setpoint = TrackBar9.Value;
             Label17.Text = TrackBar9.Value.ToString() + "°C";
         }
 

@@ -11,8 +11,9 @@ namespace SimpleModbusTutorial
 	internal static class Functions
 	{
 		/// <summary>
-		/// Puts Globals and the form back to the starting selection. overrun_sensor and
-		/// overrun_setpoint are not reset here and keep their last values.
+		/// Puts Globals and the form back to the starting selection. overrun_sensor is not reset
+		/// here and keeps its last value; selecting the first overrun sensor sets overrun_setpoint
+		/// back to 15.
 		/// </summary>
 		public static void reset_default()
 		{

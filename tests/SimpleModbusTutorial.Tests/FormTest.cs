@@ -60,16 +60,7 @@ namespace SimpleModbusTutorial.Tests
             return list;
         }
 
-        /// <summary>
-        /// Clicks Restart. The Timer1 from before keeps ticking on this form and setting Globals
-        /// from its controls after the test has closed the form, so it is stopped here.
-        /// </summary>
-        protected static void Restart()
-        {
-            var timer = F.Timer1;
-            F.Button3.PerformClick();
-            timer.Dispose();
-        }
+        protected static void Restart() => F.Button3.PerformClick();
 
         /// <summary>Clicks Export and types path into the save dialog, then saves or cancels.</summary>
         protected static void Export(string path, bool save)

@@ -146,6 +146,19 @@ namespace SimpleModbusTutorial.Tests
             Assert.Contains("23000 - write BMS value of ROOM sensor", list);
             Assert.DoesNotContain("18013", list);
             Assert.DoesNotContain("21025", list);
+
+            // Switching to automatic, or picking the heater in it, stores the 15 °C shown.
+            Choose();
+            Slide(F.TrackBar7, 1);
+            F.RadioButton36.Checked = true;
+            Assert.Contains("20069 - set to 15 for open door setpoint", Generate());
+            F.RadioButton3.Checked = true;
+            F.CheckBox25.Checked = true;
+            F.RadioButton36.Checked = true;
+            Pump();
+            F.RadioButton17.Checked = true;
+            Assert.Equal("15°C", F.Label13.Text);
+            Assert.Contains("20069 - set to 15 for open door setpoint", Generate());
         }
 
         [Fact]
@@ -198,6 +211,14 @@ namespace SimpleModbusTutorial.Tests
             Assert.Contains("20074 - set to 3 for THERMOSTAT overrun", list);
             Assert.DoesNotContain("20073", list);
             Assert.DoesNotContain("43010", list);
+
+            // Another sensor puts the setpoint back to the 15 °C shown.
+            F.RadioButton3.Checked = true;
+            F.CheckBox25.Checked = true;
+            F.RadioButton37.Checked = true;
+            Slide(F.TrackBar9, 40);
+            F.ComboBox2.SelectedIndex = 1;
+            Assert.Contains("20073 - set to 15 for overrun setpoint", Generate());
         }
 
         [Fact]
