@@ -5,8 +5,6 @@
  * setpoint slider's range, visibility and starting value. Two buttons open the second window and
  * start the online update check.
  */
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using SimpleModbusTutorial.My;
 using System;
 using System.Diagnostics;
@@ -73,14 +71,14 @@ namespace SimpleModbusTutorial
         {
             // The final argument makes this comparison case-insensitive, so the "OUTLET" entry
             // matches "Outlet" and gets the 45 °C range.
-            if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, "Outlet", true))
+            if (string.Equals((string)ComboBox2.SelectedItem, "Outlet", StringComparison.OrdinalIgnoreCase))
             {
                 TrackBar9.Maximum = 45;
                 TrackBar9.Visible = true;
                 Label17.Visible = true;
                 Label18.Visible = true;
             }
-            else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, "Thermostat", false))
+            else if ((string)ComboBox2.SelectedItem == "Thermostat")
             {
                 TrackBar9.Maximum = 45;
                 TrackBar9.Visible = false;

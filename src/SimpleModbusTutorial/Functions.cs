@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows.Forms;
 
@@ -85,7 +84,7 @@ namespace SimpleModbusTutorial
 			p.ShowDialog();
 			// Cancelling leaves FileName empty, so nothing is written. The dialog result itself is
 			// not checked.
-			if (Operators.CompareString(p.FileName, "", false) != 0)
+			if (p.FileName != "")
 			{
 				// Only one filter is offered, so FilterIndex is 1 whenever a name was chosen.
 				switch (p.FilterIndex)
