@@ -918,15 +918,15 @@ namespace SimpleModbusTutorial
 
         private void TrackBar8_Scroll(object sender, System.EventArgs e)
         {
-            int output_value = 0;
-            if (Globals.motor_type == Globals.t_motor_type.AC & (Globals.unit_type == Globals.t_unit_type.AC_GEN1 | Globals.unit_type == Globals.t_unit_type.AC_GEN2)) output_value = 33;
-            else if (Globals.motor_type == Globals.t_motor_type.AC & Globals.unit_type == Globals.t_unit_type.IC) output_value = 20;
-            else if (Globals.motor_type == Globals.t_motor_type.EC) output_value = 5;
+            int step = 0;
+            if (Globals.motor_type == Globals.t_motor_type.AC & (Globals.unit_type == Globals.t_unit_type.AC_GEN1 | Globals.unit_type == Globals.t_unit_type.AC_GEN2)) step = 33;
+            else if (Globals.motor_type == Globals.t_motor_type.AC & Globals.unit_type == Globals.t_unit_type.IC) step = 20;
+            else if (Globals.motor_type == Globals.t_motor_type.EC) step = 5;
 
-            int output_value2 = checked(TrackBar8.Value * output_value);
-            if (output_value2 == 99) output_value2 = 100;
-            Globals.open_door_fan = output_value2;
-            Label15.Text = output_value2.ToString() + "%";
+            int output_value = checked(TrackBar8.Value * step);
+            if (output_value == 99) output_value = 100;
+            Globals.open_door_fan = output_value;
+            Label15.Text = output_value.ToString() + "%";
         }
 
         private void TrackBar7_Scroll(object sender, System.EventArgs e)

@@ -47,24 +47,23 @@ namespace SimpleModbusTutorial
         {
             // The slider counts in 10-second steps, so a value of 6 stores 60 and shows "60s";
             // checked makes an overflow throw instead of wrapping.
-            int num = checked(TrackBar6.Value * 10);
-            Globals.overrun_min_speed = num;
-            Label11.Text = num.ToString() + "s";
+            int output_value = checked(TrackBar6.Value * 10);
+            Globals.overrun_min_speed = output_value;
+            Label11.Text = output_value.ToString() + "s";
         }
 
         private void TrackBar5_Scroll(object sender, EventArgs e)
         {
-            int num = checked(TrackBar5.Value * 10);
-            Globals.overrun_max_speed = num;
-            Label9.Text = num.ToString() + "s";
+            int output_value = checked(TrackBar5.Value * 10);
+            Globals.overrun_max_speed = output_value;
+            Label9.Text = output_value.ToString() + "s";
         }
 
         private void TrackBar9_Scroll(object sender, EventArgs e)
         {
             // The slider counts in whole degrees, so a value of 15 stores 15 and shows "15°C".
-            int num = checked(TrackBar9.Value * 1);
-            Globals.overrun_setpoint = num;
-            Label17.Text = num.ToString() + "°C";
+            Globals.overrun_setpoint = TrackBar9.Value;
+            Label17.Text = TrackBar9.Value.ToString() + "°C";
         }
 
         private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
@@ -111,9 +110,9 @@ namespace SimpleModbusTutorial
 
         private void TrackBar11_Scroll(object sender, EventArgs e)
         {
-            int num = checked(TrackBar11.Value * 10);
-            Globals.door_fan_off_time = num;
-            Label21.Text = num.ToString() + "s";
+            int output_value = checked(TrackBar11.Value * 10);
+            Globals.door_fan_off_time = output_value;
+            Label21.Text = output_value.ToString() + "s";
         }
 
         private void CheckBox26_CheckedChanged(object sender, EventArgs e)
