@@ -126,9 +126,7 @@ namespace SimpleModbusTutorial
 		/// </summary>
 		public static string Comfort_decode()
 		{
-			string s;
-			s = "";
-			s = "HOLDING REGISTERS" + Environment.NewLine;
+			string s = "HOLDING REGISTERS" + Environment.NewLine;
 
 			// Each of these holding registers appears only when its option is ticked.
 			if (Globals.on_off_controll == true)
@@ -186,8 +184,7 @@ namespace SimpleModbusTutorial
 			// 14000, 14002 and 14007, and slave 3 uses 14020, 14022 and 14027.
 			if (Globals.number_of_slaves_units > 0 & Globals.slave_enable == true)
 			{
-				int loopTo = Globals.number_of_slaves_units - 1;
-				for (int i = 0; i <= loopTo; i++)
+				for (int i = 0; i < Globals.number_of_slaves_units; i++)
 				{
 					// When a global door contact is used, the per-slave contact bit is not listed.
 					if (Globals.global_door_contact == false)
@@ -208,9 +205,7 @@ namespace SimpleModbusTutorial
 		/// </summary>
 		public static string Superrior_decode()
 		{
-			string s;
-			s = "";
-			s = "HOLDING REGISTERS" + Environment.NewLine;
+			string s = "HOLDING REGISTERS" + Environment.NewLine;
 
 			if (Globals.on_off_controll == true)
 				s = s + (21001 - Globals.plc_base_1).ToString() + " - Turn unit off/on - 0 for OFF / 1 for ON" + Environment.NewLine;
@@ -343,8 +338,7 @@ namespace SimpleModbusTutorial
 				s = s + (18000 - Globals.plc_base_1).ToString() + " - bit 9 - Door contact state" + Environment.NewLine;
 			if (Globals.number_of_slaves_units > 0 & Globals.slave_enable == true)
 			{
-				int loopTo1 = Globals.number_of_slaves_units - 1;
-				for (int i = 0; i <= loopTo1; i++)
+				for (int i = 0; i < Globals.number_of_slaves_units; i++)
 				{
 					if (Globals.global_door_contact == false)
 						s = s + (14000 - Globals.plc_base_1 + i * 10).ToString() + " - bit 4 - Door contact state on Slave " + (i + 1).ToString() + Environment.NewLine;
